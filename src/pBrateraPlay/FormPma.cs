@@ -475,7 +475,7 @@ namespace pBrateraPlay {
 		public int GridTblSave(string fname) {
 			StreamWriter sw = null;
 			try {
-				sw = new StreamWriter( fname, false, Encoding.Default );
+				sw = new StreamWriter( fname, false, Encoding.GetEncoding( "SHIFT_JIS" ) );
 				// With reverse on, rows are written from last to first, but the No column keeps
 				// its old numbers.
 				if(chBoxRev.Checked) {
