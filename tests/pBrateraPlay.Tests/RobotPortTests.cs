@@ -21,7 +21,7 @@ namespace pBrateraPlay.Tests {
 			robot.OutputDataReceived += (s, e) => { if (e.Data != null) lock (frames) frames.Add(e.Data); };
 			robot.BeginOutputReadLine();
 			Assert.StartsWith("robot: listening", Received(1)[0]);
-			frames.Clear();
+			lock (frames) frames.Clear();
 			main = new FormMain();
 			main.Show();
 		}
