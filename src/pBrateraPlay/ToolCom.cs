@@ -311,7 +311,7 @@ namespace pBrateraPlay {
       // ^ 0x03 = 0x02.
       int o = 0;
       for (int i = 0; i < n; i++) {
-        o ^= src[(i)];               // チェックサム計算
+        o ^= src[spos + i];          // チェックサム計算
       }
       return o;
     }

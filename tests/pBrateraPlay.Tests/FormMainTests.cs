@@ -50,11 +50,14 @@ namespace pBrateraPlay.Tests {
 			main.hFormPma.GridTblSave(csv);
 			Assert.StartsWith("1,on,複数サーボ角度指示,80,", Encoding.GetEncoding("SHIFT_JIS").GetString(File.ReadAllBytes(csv)));
 
+			// one FormMain at a time, as in the program: the log has one writer
+			string[][] rows = Motion.Rows(Motion.Grid(main));
+			main.Close();
 			var other = new FormMain();
 			other.Show();
 			try {
 				other.LoadMotionFile(csv);
-				Assert.Equal(Motion.Rows(Motion.Grid(main)), Motion.Rows(Motion.Grid(other)));
+				Assert.Equal(rows, Motion.Rows(Motion.Grid(other)));
 				Assert.Equal(Motion.Hex(servo), other.hFormPma.GetCmdString(0));
 			}
 			finally {
