@@ -97,6 +97,8 @@ namespace pBrateraPlay {
 			// only hidden, so its grid and its state stay alive for the next time it is shown.
 			if (hFormMain.sysExitFlg) {
 				e.Cancel = false;
+				// 再生中なら止める (stepの待ちも抜ける)
+				pma_run_mode = false;
 			}
 			// このフォームは[閉じる]ボタンで非表示にするので、Closeキャンセルしておく。
 			// 終了シーケンスのときのみ、Closeを認める。
@@ -189,6 +191,10 @@ namespace pBrateraPlay {
 				if(cmn != "") {
 					// コマンド設定
 					string hex_dt = ToolCom.ByteArrayToStrHex(b_cmd, 0);
+					// A load that found no records leaves the grid with no rows at all.
+					if (i > dGridPma.RowCount-1) {
+						dGridPma.Rows.Add();			// 行追加
+					}
 					dGridPma.Rows[i].Cells[0].Value = (i + 1).ToString();
 					dGridPma.Rows[i].Cells[1].Value = "on";
 					dGridPma.Rows[i].Cells[2].Value = cmn;
@@ -339,8 +345,8 @@ namespace pBrateraPlay {
 			// stepフラグ発動
 			step_wait_actvite = true;
 			// This loop pumps messages once a second, so Run and Stop clicks still arrive; it
-			// exits only when another handler clears step_wait_actvite.
-			while (step_wait_actvite) {
+			// exits when Run clears step_wait_actvite or Stop (or the exit) clears pma_run_mode.
+			while (step_wait_actvite && pma_run_mode) {
 				hFormMain.SleepDoEvents(1000);
 			}
 		}
@@ -442,6 +448,9 @@ namespace pBrateraPlay {
 				else {
 					RunPmaGridTbl(start_y);
 				}
+				// 再生が終わったので、停止と同じく実行中を解除する
+				pma_run_mode = false;
+				btnRun.ForeColor = Color.Black;
 			}
 		}
 
@@ -474,6 +483,7 @@ namespace pBrateraPlay {
 
 		public int GridTblSave(string fname) {
 			StreamWriter sw = null;
+			int l_no = dGridPma.RowCount;
 			try {
 				sw = new StreamWriter( fname, false, Encoding.GetEncoding( "SHIFT_JIS" ) );
 				// With reverse on, rows are written from last to first, but the No column keeps
@@ -509,13 +519,14 @@ namespace pBrateraPlay {
 			}
 			catch (Exception) {
 				hFormMain.FPRINT("GridTblSave Err");
+				l_no = -1;        // エラーを返す。
 			}
 			// The writer is closed after the catch, so a failed write still releases the file.
 			if (sw != null) {
 				sw.Close();
 			}
 
-			return dGridPma.RowCount;
+			return l_no;
 		}
 
 		public int GridTblRead(string fname) {
@@ -530,6 +541,9 @@ namespace pBrateraPlay {
 					string[] v = sr.ReadLine().Split(',');
 					// csvファイルのディミリタは、5項目以上(モーションコマンドのデータのみ)を処理する。
 					if (v.Length > 4) {
+						if (l_no > dGridPma.RowCount-1) {
+							dGridPma.Rows.Add();			// 行追加
+						}
 						dGridPma.Rows[l_no].Cells[0].Value = v[0];
 						dGridPma.Rows[l_no].Cells[1].Value = v[1];
 						dGridPma.Rows[l_no].Cells[2].Value = v[2];

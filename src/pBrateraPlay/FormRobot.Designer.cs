@@ -1600,6 +1600,10 @@ namespace pBrateraPlay
 			return wkSpd;
 		}
 		private void btnRun_Click(object sender, EventArgs e) {
+			// コマンドの無い行(sleep)やデータ未ロードのときは何もしない
+			if (tBoxCmd.Text == "") {
+				return;
+			}
 			string wkSpd = ServoValToCmdStr();
 			rs_sndCmd = ToolCom.StrHexToByteArray(wkSpd);
 			int count = rs_sndCmd[0];
@@ -1607,6 +1611,9 @@ namespace pBrateraPlay
 		}
 
 		private void btnSetServo_Click(object sender, EventArgs e) {
+			if (tBoxCmd.Text == "") {
+				return;
+			}
 			string wkStr = ServoValToCmdStr();
 			int no = (int)numUpDownNo.Value;
 			hFormMain.hFormPma.SetCmdString(no - 1, wkStr);

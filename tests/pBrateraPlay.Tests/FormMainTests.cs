@@ -23,6 +23,7 @@ namespace pBrateraPlay.Tests {
 			byte[] servo = Motion.Servo(0x1e, Motion.Values(7500));
 			main.pma_start_skip = 2;
 			main.pma_start_start = 1;
+			main.LoadMotionFile(Motion.Write(".pma", new byte[] { 4, 0x30, 1, 2 }));	// leaves no rows
 			string path = Motion.Write(".pma", servo, new byte[] { 4, 0x30, 1, 2 }, new byte[] { 3, 0x20, 0 }, new byte[4]);
 			main.LoadMotionFile(path);
 
@@ -67,7 +68,7 @@ namespace pBrateraPlay.Tests {
 
 		[Fact]
 		public void RobotWindowEditPutsNewValueAndChecksumIntoGrid() {
-			main.LoadMotionFile(Motion.Write(".pma", Motion.Servo(0x1e, Motion.Values(7500))));
+			main.LoadMotionFile(Motion.Write(".pma", Motion.Servo(0x1e, Motion.Values(7500)), new byte[] { 3, 0x20, 0 }));
 			main.hFormRobot.SetupShow(1);
 			Motion.Find<NumericUpDown>(main.hFormRobot, "nUpDown5").Value = 8000;
 			Motion.Click(main.hFormRobot, "btnSetServo");
@@ -75,6 +76,12 @@ namespace pBrateraPlay.Tests {
 			int[] values = Motion.Values(7500);
 			values[4] = 8000;
 			Assert.Equal(Motion.Hex(Motion.Servo(0x1e, values)), main.hFormPma.GetCmdString(0));
+
+			// a sleep row has no image to build on: both buttons leave it as it is
+			main.hFormRobot.SetupShow(2);
+			Motion.Click(main.hFormRobot, "btnSetServo");
+			Motion.Click(main.hFormRobot, "btnRun");
+			Assert.Equal("032000", Motion.Grid(main)[4, 1].Value);
 		}
 
 		[Fact]

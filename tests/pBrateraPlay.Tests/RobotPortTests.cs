@@ -2,7 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Reflection;
 using System.Threading;
+using System.Windows.Forms;
 using Xunit;
 
 namespace pBrateraPlay.Tests {
@@ -53,10 +55,38 @@ namespace pBrateraPlay.Tests {
 		}
 
 		[Fact]
+		public void StepRunWaitsForRunAndEndsAtStopOrExit() {
+			byte[] a = Motion.Servo(1, Motion.Values(7000));
+			main.LoadMotionFile(Motion.Write(".pma", a));
+			Motion.Find<CheckBox>(main.hFormPma, "chBoxStep").Checked = true;
+			Motion.Find<TextBox>(main.hFormPma, "tBoxDely").Text = "0";
+			// a step wait that nothing ends is let go after 10 s, and the test fails
+			bool stuck = false;
+			var timer = new System.Windows.Forms.Timer { Interval = 10000 };
+			timer.Tick += (s, e) => {
+				stuck = true;
+				typeof(FormPma).GetField("step_wait_actvite", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(main.hFormPma, false);
+			};
+			timer.Start();
+			// each run sends its one row, then the click posted before it ends the step wait:
+			// Run goes on (the run is then over, so the next Run starts a new one), Stop stops
+			foreach (Action next in new Action[] {
+				() => Motion.Click(main.hFormPma, "btnRun"), () => Motion.Click(main.hFormPma, "btnRun"),
+				() => Motion.Click(main.hFormPma, "btnStop"), main.Close }) {
+				main.BeginInvoke(next);
+				Motion.Click(main.hFormPma, "btnRun");
+			}
+			timer.Stop();
+
+			Assert.False(stuck);
+			Assert.Equal(new[] { Motion.Hex(a), Motion.Hex(a), Motion.Hex(a), Motion.Hex(a) }, Received(4));
+		}
+
+		[Fact]
 		public void RobotRunSendsTheEditedImage() {
 			main.LoadMotionFile(Motion.Write(".pma", Motion.Servo(0x1e, Motion.Values(7500))));
 			main.hFormRobot.SetupShow(1);
-			Motion.Find<System.Windows.Forms.NumericUpDown>(main.hFormRobot, "nUpDown25").Value = 9000;
+			Motion.Find<NumericUpDown>(main.hFormRobot, "nUpDown25").Value = 9000;
 			Motion.Click(main.hFormRobot, "btnRun");
 
 			int[] values = Motion.Values(7500);
