@@ -119,11 +119,10 @@ public class cIni {
         // Only a leading dollar sign selects the hex form; anything else is parsed as decimal.
         if ( sKeyCode.Length > 0 && sKeyCode.Substring( 0, 1 ) == "$" ) {
             try {
-                int ichari = sKeyCode.Length;
                 // Everything after the dollar sign is parsed as base 16, e.g. "$1F" gives 31;
                 // eight hex digits are read as a two's complement value, so "$FFFFFFFF" gives -1.
                 // A lone "$" or any non-hex text throws and falls back to nDefault.
-                rInt = Convert.ToInt32( sKeyCode.Substring( 1, ichari - 1 ), 16 );
+                rInt = Convert.ToInt32( sKeyCode.Substring( 1, sKeyCode.Length - 1 ), 16 );
             }
             catch ( Exception ) {
                 rInt = nDefault;
